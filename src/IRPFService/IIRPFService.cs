@@ -1,0 +1,112 @@
+namespace WebserviceClients.IRPFService {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="IRPFService.IIRPFService")]
+    public interface IIRPFService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/AlteraSituacaoDeContaIRPF", ReplyAction="http://tempuri.org/IIRPFService/AlteraSituacaoDeContaIRPFResponse")]
+        byte[] AlteraSituacaoDeContaIRPF(string sessionId, int idContaContabil, bool isAtiva);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/SalvaContaIRPF", ReplyAction="http://tempuri.org/IIRPFService/SalvaContaIRPFResponse")]
+        DataTransfer.DTO.ContaIRPFDTO SalvaContaIRPF(string sessionId, DataTransfer.DTO.ContaIRPFDTO contaDTO);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ExcluiContaIRPF", ReplyAction="http://tempuri.org/IIRPFService/ExcluiContaIRPFResponse")]
+        void ExcluiContaIRPF(string sessionId, int idConta);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ListaContasIRPF", ReplyAction="http://tempuri.org/IIRPFService/ListaContasIRPFResponse")]
+        DataTransfer.DTO.ContaIRPFDTO[] ListaContasIRPF(string sessionId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaContaPeloCodigoReduzido", ReplyAction="http://tempuri.org/IIRPFService/ConsultaContaPeloCodigoReduzidoResponse")]
+        DataTransfer.DTO.ContaIRPFDTO ConsultaContaPeloCodigoReduzido(string sessionId, int codigoReduzido);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ImportaPlanoDeContasGerencial", ReplyAction="http://tempuri.org/IIRPFService/ImportaPlanoDeContasGerencialResponse")]
+        void ImportaPlanoDeContasGerencial(string sessionId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaLancamento", ReplyAction="http://tempuri.org/IIRPFService/ConsultaLancamentoResponse")]
+        DataTransfer.DTO.LancamentoIRPFDTO ConsultaLancamento(string sessionId, int idLancamento);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/SalvaLancamento", ReplyAction="http://tempuri.org/IIRPFService/SalvaLancamentoResponse")]
+        DataTransfer.DTO.LancamentoIRPFDTO SalvaLancamento(string sessionId, DataTransfer.DTO.LancamentoIRPFDTO lancamentoDTO);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ExcluiLancamento", ReplyAction="http://tempuri.org/IIRPFService/ExcluiLancamentoResponse")]
+        void ExcluiLancamento(string sessionId, int idLancamento);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/GeraDemonstrativoDeResultadoParaIRPF", ReplyAction="http://tempuri.org/IIRPFService/GeraDemonstrativoDeResultadoParaIRPFResponse")]
+        DataTransfer.DTO.DemonstrativoDeResultadoIRPFDTO GeraDemonstrativoDeResultadoParaIRPF(string sessionId, DataTransfer.DTO.FiltroDoDemonstrativoDeResultadoIRPFDTO filtro);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaRazaoParaIRPF", ReplyAction="http://tempuri.org/IIRPFService/ConsultaRazaoParaIRPFResponse")]
+        DataTransfer.DTO.RazaoIRPFDTO ConsultaRazaoParaIRPF(string sessionId, DataTransfer.DTO.FiltroDoRazaoIRPFDTO filtro);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaLivroRazaoParaIRPF", ReplyAction="http://tempuri.org/IIRPFService/ConsultaLivroRazaoParaIRPFResponse")]
+        DataTransfer.DTO.LivroRazaoIRPFDTO ConsultaLivroRazaoParaIRPF(string sessionId, DataTransfer.DTO.FiltroDoLivroRazaoIRPFDTO filtro);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaLivroDiarioParaIRPF", ReplyAction="http://tempuri.org/IIRPFService/ConsultaLivroDiarioParaIRPFResponse")]
+        DataTransfer.DTO.LivroDiarioIRPFDTO ConsultaLivroDiarioParaIRPF(string sessionId, DataTransfer.DTO.FiltroDoLivroDiarioIRPFDTO filtro);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ListaSaldosIniciaisIRPF", ReplyAction="http://tempuri.org/IIRPFService/ListaSaldosIniciaisIRPFResponse")]
+        DataTransfer.DTO.SaldosIniciaisIRPFContainerDTO ListaSaldosIniciaisIRPF(string sessionId, int idEmpresa);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/SalvaSaldosIniciaisIRPF", ReplyAction="http://tempuri.org/IIRPFService/SalvaSaldosIniciaisIRPFResponse")]
+        void SalvaSaldosIniciaisIRPF(string sessionId, DataTransfer.DTO.SaldosIniciaisIRPFContainerDTO container);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/GeraLancamentosRetroativos", ReplyAction="http://tempuri.org/IIRPFService/GeraLancamentosRetroativosResponse")]
+        void GeraLancamentosRetroativos(string sessionId, System.DateTime dataInicial);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaConciliacaoFinanceiroIRPF", ReplyAction="http://tempuri.org/IIRPFService/ConsultaConciliacaoFinanceiroIRPFResponse")]
+        DataTransfer.DTO.ConciliacaoFinanceiroIRPFDTO ConsultaConciliacaoFinanceiroIRPF(string sessionId, int[] idsContasCorrentes, System.Nullable<System.DateTime> dataInicial, System.Nullable<System.DateTime> dataFinal);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ListaExportacoesIRPF", ReplyAction="http://tempuri.org/IIRPFService/ListaExportacoesIRPFResponse")]
+        DataTransfer.DTO.ExportacoesIRPFDTO ListaExportacoesIRPF(string sessionId, int idEmpresa);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ExportaLancamentos", ReplyAction="http://tempuri.org/IIRPFService/ExportaLancamentosResponse")]
+        DataTransfer.DTO.ExportacaoIRPFDTO ExportaLancamentos(string sessionId, DataTransfer.DTO.ExportacaoIRPFDTO exportacao);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaUltimaExportacao", ReplyAction="http://tempuri.org/IIRPFService/ConsultaUltimaExportacaoResponse")]
+        DataTransfer.DTO.ExportacaoIRPFDTO ConsultaUltimaExportacao(string sessionId, int idEmpresa);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/SalvaExportacaoIRPF", ReplyAction="http://tempuri.org/IIRPFService/SalvaExportacaoIRPFResponse")]
+        DataTransfer.DTO.ExportacaoIRPFDTO SalvaExportacaoIRPF(string sessionId, DataTransfer.DTO.ExportacaoIRPFDTO exportacao);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ExcluiExportacoesIRPF", ReplyAction="http://tempuri.org/IIRPFService/ExcluiExportacoesIRPFResponse")]
+        void ExcluiExportacoesIRPF(string sessionId, int[] idsExportacoes);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ListaEncerramentosDeExercicio", ReplyAction="http://tempuri.org/IIRPFService/ListaEncerramentosDeExercicioResponse")]
+        DataTransfer.DTO.EncerramentoDeExercicioIRPFDTO[] ListaEncerramentosDeExercicio(string sessionId, int ano);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaLancamentoParaEncerramentoDeExercicio", ReplyAction="http://tempuri.org/IIRPFService/ConsultaLancamentoParaEncerramentoDeExercicioResponse" +
+            "")]
+        DataTransfer.DTO.LancamentoIRPFDTO ConsultaLancamentoParaEncerramentoDeExercicio(string sessionId, int ano, int idEmpresa);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaLancamentoDeEncerramentoDeExercicio", ReplyAction="http://tempuri.org/IIRPFService/ConsultaLancamentoDeEncerramentoDeExercicioResponse" +
+            "")]
+        DataTransfer.DTO.LancamentoIRPFDTO ConsultaLancamentoDeEncerramentoDeExercicio(string sessionId, int ano, int idEmpresa);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ReverteEncerramentoDeExercicio", ReplyAction="http://tempuri.org/IIRPFService/ReverteEncerramentoDeExercicioResponse")]
+        void ReverteEncerramentoDeExercicio(string sessionId, int ano, int idEmpresa);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ListaContabilistas", ReplyAction="http://tempuri.org/IIRPFService/ListaContabilistasResponse")]
+        DataTransfer.DTO.ContabilistaDTO[] ListaContabilistas(string sessionId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaContabilista", ReplyAction="http://tempuri.org/IIRPFService/ConsultaContabilistaResponse")]
+        DataTransfer.DTO.ContabilistaDTO ConsultaContabilista(string sessionId, int idContabilista);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/SalvaContabilista", ReplyAction="http://tempuri.org/IIRPFService/SalvaContabilistaResponse")]
+        DataTransfer.DTO.IdentificadorDTO SalvaContabilista(string sessionId, DataTransfer.DTO.ContabilistaDTO contabilistaDTO);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ExcluiContabilista", ReplyAction="http://tempuri.org/IIRPFService/ExcluiContabilistaResponse")]
+        void ExcluiContabilista(string sessionId, int idContabilista);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/ConsultaLCDPR", ReplyAction="http://tempuri.org/IIRPFService/ConsultaLCDPRResponse")]
+        DataTransfer.DTO.LCDPRDTO ConsultaLCDPR(string sessionId, DataTransfer.DTO.FiltroDoLCDPRDTO filtro);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/VinculaLancamentosDoLCDPRaClienteFornecedor", ReplyAction="http://tempuri.org/IIRPFService/VinculaLancamentosDoLCDPRaClienteFornecedorResponse" +
+            "")]
+        void VinculaLancamentosDoLCDPRaClienteFornecedor(string sessionId, int[] idsLancamentos, int idClienteFornecedor);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IIRPFService/AtribuiTipoDeDocumentoALancamentosDoLCDPR", ReplyAction="http://tempuri.org/IIRPFService/AtribuiTipoDeDocumentoALancamentosDoLCDPRResponse" +
+            "")]
+        void AtribuiTipoDeDocumentoALancamentosDoLCDPR(string sessionId, int[] idsLancamentos, int codigoDoTipoDeDocumento);
+    }
+}

@@ -1,0 +1,152 @@
+namespace WebserviceClients.NFSeSolleTec {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://ws.pc.gif.com.br/")]
+    public class obterNotasEmPDFResponse : object, System.ComponentModel.INotifyPropertyChanged {
+
+        private resPedidoLoteNFSePDF resPedidoLoteNFSePDFField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public resPedidoLoteNFSePDF resPedidoLoteNFSePDF {
+            get {
+                return this.resPedidoLoteNFSePDFField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.resPedidoLoteNFSePDFField, value) != true)) {
+                    this.resPedidoLoteNFSePDFField = value;
+                    this.RaisePropertyChanged("resPedidoLoteNFSePDF");
+                }
+            }
+        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://ws.pc.gif.com.br/")]
+    public class resPedidoLoteNFSePDF : object, System.ComponentModel.INotifyPropertyChanged {
+
+        private string cNPJField;
+
+        private string dhRecbtoField;
+
+        private string nFSePDFField;
+
+        private string sitField;
+
+        private string motField;
+
+        private SignatureType signatureField;
+
+        private string versaoField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string CNPJ {
+            get {
+                return this.cNPJField;
+            }
+            set {
+                if ((string.Equals(this.cNPJField, value, System.StringComparison.Ordinal) != true)) {
+                    this.cNPJField = value;
+                    this.RaisePropertyChanged("CNPJ");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string dhRecbto {
+            get {
+                return this.dhRecbtoField;
+            }
+            set {
+                if ((string.Equals(this.dhRecbtoField, value, System.StringComparison.Ordinal) != true)) {
+                    this.dhRecbtoField = value;
+                    this.RaisePropertyChanged("dhRecbto");
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("NFS-ePDF", Order=2)]
+        public string NFSePDF {
+            get {
+                return this.nFSePDFField;
+            }
+            set {
+                if ((string.Equals(this.nFSePDFField, value, System.StringComparison.Ordinal) != true)) {
+                    this.nFSePDFField = value;
+                    this.RaisePropertyChanged("NFSePDF");
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=3)]
+        public string sit {
+            get {
+                return this.sitField;
+            }
+            set {
+                if ((string.Equals(this.sitField, value, System.StringComparison.Ordinal) != true)) {
+                    this.sitField = value;
+                    this.RaisePropertyChanged("sit");
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string mot {
+            get {
+                return this.motField;
+            }
+            set {
+                if ((string.Equals(this.motField, value, System.StringComparison.Ordinal) != true)) {
+                    this.motField = value;
+                    this.RaisePropertyChanged("mot");
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#", Order=5)]
+        public SignatureType Signature {
+            get {
+                return this.signatureField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.signatureField, value) != true)) {
+                    this.signatureField = value;
+                    this.RaisePropertyChanged("Signature");
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string versao {
+            get {
+                return this.versaoField;
+            }
+            set {
+                if ((string.Equals(this.versaoField, value, System.StringComparison.Ordinal) != true)) {
+                    this.versaoField = value;
+                    this.RaisePropertyChanged("versao");
+                }
+            }
+        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
