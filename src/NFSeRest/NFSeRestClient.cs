@@ -1,7 +1,7 @@
 using DataTransfer.DTO;
 using Newtonsoft.Json;
 using Presentation.Infra.Context;
-using Presentation.Infra.Security;
+using WebserviceClients.Rest;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -215,7 +215,7 @@ namespace WebserviceClients.NFSeRest
 
             client = new HttpClient(handler)
             {
-                BaseAddress = new Uri("https://sefin.producaorestrita.nfse.gov.br/SefinNacional/"),
+                BaseAddress = new Uri(Properties.Settings.Default.NFSeRestBaseAddress),
                 Timeout = Context.TimeOut
             };
         }

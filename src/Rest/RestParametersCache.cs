@@ -15,6 +15,14 @@ namespace WebserviceClients.Rest {
         #region Métodos
 
         public static void LoadParameters() {
+            Properties.Settings settings = Properties.Settings.Default;
+            Parameters = new RestParameters {
+                HostName = settings.HostName,
+                DatabaseName = settings.DatabaseName,
+                Port = settings.Port,
+                NomeDoUsuario = settings.NomeDoUsuario,
+                Senha = settings.Senha
+            };
         }
 
         #endregion
