@@ -6,7 +6,6 @@ namespace WebserviceClients.AdministracaoService {
     using System.ServiceModel;
     using System.Runtime.CompilerServices;
     using DataTransfer.DTO;
-    using DataTransfer.DTO.Base;
     using DataTransfer.Proxy;
     
     

@@ -7,7 +7,6 @@ namespace WebserviceClients.AutenticacaoService {
     using System.Runtime.CompilerServices;
     using Domain.dto;
     using DataTransfer.DTO;
-    using DataTransfer.DTO.Base;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

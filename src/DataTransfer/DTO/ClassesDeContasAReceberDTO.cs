@@ -1,0 +1,9 @@
+namespace DataTransfer.DTO
+{
+    public class ClassesDeContasAReceberDTO
+    {
+        public class ClasseDTO
+        {
+        }
+    }
+}

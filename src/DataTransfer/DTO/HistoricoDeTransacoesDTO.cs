@@ -1,0 +1,9 @@
+namespace DataTransfer.DTO
+{
+    public class HistoricoDeTransacoesDTO
+    {
+        public class HistoricoDTO
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace DataTransfer.FactTables
+{
+    public class NotasFiscaisDeEntradaFactTable
+    {
+    }
+}

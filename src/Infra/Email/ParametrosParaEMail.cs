@@ -1,0 +1,6 @@
+namespace Infra.Email
+{
+    public class ParametrosParaEMail
+    {
+    }
+}
