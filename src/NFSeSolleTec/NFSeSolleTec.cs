@@ -6,74 +6,6 @@ namespace WebserviceClients.NFSeSolleTec {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class enviarLoteNotasResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string enviarLoteNotasResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class enviarLoteNotasRequest {
-        
-        public string usuario;
-        
-        public string senha;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string cabecalho;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string msg;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterInformacaoRetencaoResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string obterInformacaoRetencaoResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterInformacaoRetencaoRequest {
-        
-        public string usuario;
-        
-        public string senha;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string cabecalho;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string msg;
-
-        public obterInformacaoRetencaoRequest() {
-        }
-
-        public obterInformacaoRetencaoRequest(string usuario, string senha, string cabecalho, string msg) {
-            this.usuario = usuario;
-            this.senha = senha;
-            this.cabecalho = cabecalho;
-            this.msg = msg;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public partial class pingResponse {
         
         [System.Xml.Serialization.XmlElementAttribute("pingResponse", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -101,24 +33,6 @@ namespace WebserviceClients.NFSeSolleTec {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string obterReciboLoteResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterReciboLoteRequest {
-        
-        public string usuario;
-        
-        public string senha;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string cabecalho;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string msg;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
@@ -293,76 +207,6 @@ namespace WebserviceClients.NFSeSolleTec {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterNotaFiscalTomadaResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string obterNotaFiscalTomadaResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterNotaFiscalTomadaRequest {
-        
-        public string usuario;
-        
-        public string senha;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string cabecalho;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string msg;
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("CancelarNfseRequest", Namespace="SolleTec", IsNullable=false)]
-    public partial class CancelarNfseRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute("CancelarNfseRequest", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CancelarNfseRequest1;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterNotasEmPNGResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string obterNotasEmPNGResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterNotasEmPNGRequest {
-        
-        public string usuario;
-        
-        public string senha;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string cabecalho;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string msg;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute("inutilizacaoRequest", Namespace="SolleTec", IsNullable=false)]
     public partial class inutilizacaoRequest {
         
@@ -505,76 +349,7 @@ namespace WebserviceClients.NFSeSolleTec {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterNotaFiscalResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string obterNotaFiscalResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public partial class obterNotaFiscalRequest {
-        
-        public string usuario;
-        
-        public string senha;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string cabecalho;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string msg;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterNotasEmPDFResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string obterNotasEmPDFResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterNotasEmPDFRequest {
-        
-        public string usuario;
-        
-        public string senha;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string cabecalho;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string msg;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterLoteNotaFiscalResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string obterLoteNotaFiscalResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class obterLoteNotaFiscalRequest {
         
         public string usuario;
         
@@ -596,24 +371,6 @@ namespace WebserviceClients.NFSeSolleTec {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string RecepcionarLoteRpsResult;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class RecepcionarLoteRpsRequest {
-        
-        public string usuario;
-        
-        public string senha;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string cabecalho;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string msg;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
