@@ -47,6 +47,7 @@ namespace WebserviceClients.Tests
         public void SystemProxyGoesIntoTheBindingWithBasicCredentials()
         {
             string host = Context.HostName;
+            string httpProxy = Environment.GetEnvironmentVariable("http_proxy");
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:3128");
             try
             {
@@ -66,7 +67,7 @@ namespace WebserviceClients.Tests
             }
             finally
             {
-                Environment.SetEnvironmentVariable("http_proxy", null);
+                Environment.SetEnvironmentVariable("http_proxy", httpProxy);
                 Context.HostName = host;
             }
         }
