@@ -85,7 +85,7 @@ namespace Example
         }
 
         /// <summary>A self-signed certificate with its private key, put into Mono's CurrentUser My store.</summary>
-        private static X509Certificate2 Certificado(string serialHex)
+        public static X509Certificate2 Certificado(string serialHex)
         {
             var rsa = new RSACryptoServiceProvider(2048);
             var builder = new Mono.Security.X509.X509CertificateBuilder(3)

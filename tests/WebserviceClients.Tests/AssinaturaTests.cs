@@ -28,7 +28,7 @@ namespace WebserviceClients.Tests
         [Fact]
         public void AssinadorDeXmlSignatureVerifiesAndFailsOnceTheElementChanges()
         {
-            X509Certificate2 certificado = StandIn.Certificado("01");
+            X509Certificate2 certificado = Example.Program.Certificado("01");
 
             string assinado = new AssinadorDeXml().SignXmlNFSeGif(Lote, certificado, "envioLote");
 
@@ -39,7 +39,7 @@ namespace WebserviceClients.Tests
         [Fact]
         public void NFSeGifMessageInspectorSignsTheRequest()
         {
-            X509Certificate2 certificado = StandIn.Certificado("02");
+            X509Certificate2 certificado = Example.Program.Certificado("02");
             Message request = Message.CreateMessage(MessageVersion.Soap11, "", XmlReader.Create(new StringReader(Lote)));
 
             new NFSeGifMessageInspector(certificado).BeforeSendRequest(ref request, null);

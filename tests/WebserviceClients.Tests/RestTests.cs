@@ -64,7 +64,7 @@ namespace WebserviceClients.Tests
         [Fact]
         public void NFSeRestClientCallsTheAddressOfTheSetting()
         {
-            StandIn.Certificado("12a517c9de5772397075678cd361d5fa");
+            Example.Program.Certificado("12a517c9de5772397075678cd361d5fa");
             Properties.Settings.Default["NFSeRestBaseAddress"] = "http://127.0.0.1:" + StandIn.Port + "/SefinNacional/";
             NFSeRestClient.SessionId = "sessao";
 
@@ -74,7 +74,7 @@ namespace WebserviceClients.Tests
         [Fact]
         public void CertificadoDigitalServiceFindsBySerialNumberAndRefusesBlank()
         {
-            StandIn.Certificado("0a1b2c3d");
+            Example.Program.Certificado("0a1b2c3d");
             var service = new CertificadoDigitalService();
 
             Assert.Equal("0A1B2C3D", service.RecuperaCertificado("0a 1b 2c 3d").SerialNumber);

@@ -30,7 +30,7 @@ namespace WebserviceClients.Tests
         [Fact]
         public void NFSeClientsCallTheServerAndSolleTecSignsItsBatch()
         {
-            X509Certificate2 certificado = StandIn.Certificado("03");
+            X509Certificate2 certificado = Example.Program.Certificado("03");
 
             Services.GetNFSeValvonor(certificado).ConsultarNfseRps(new NFSeValvonor.ConsultarNfseRpsEnvio());
             Assert.Contains("ConsultarNfseRpsEnvio", Program.SoapRequests["/NFSeValvonor"]);
@@ -55,7 +55,7 @@ namespace WebserviceClients.Tests
                 ProxyCredentialsCache.UserName = "usuario";
                 ProxyCredentialsCache.Password = "senha";
 
-                var client = Services.GetNFSeDoresDoIndaia(StandIn.Certificado("04"));
+                var client = Services.GetNFSeDoresDoIndaia(Example.Program.Certificado("04"));
 
                 var binding = (BasicHttpBinding)client.Endpoint.Binding;
                 Assert.Equal(new Uri("http://127.0.0.1:3128/"), binding.ProxyAddress);
