@@ -72,13 +72,14 @@ namespace WebserviceClients.Tests
         }
 
         [Fact]
-        public void CertificadoDigitalServiceFindsBySerialNumberAndRefusesBlank()
+        public void CertificadoDigitalServiceFindsBySerialNumberAndRefusesBlankOrUnknown()
         {
             Example.Program.Certificado("0a1b2c3d");
             var service = new CertificadoDigitalService();
 
             Assert.Equal("0A1B2C3D", service.RecuperaCertificado("0a 1b 2c 3d").SerialNumber);
             Assert.Throws<Exception>(() => service.RecuperaCertificado("  "));
+            Assert.Equal("Certificado deadbeef99 não localizado!", Assert.Throws<Exception>(() => service.RecuperaCertificado("deadbeef99")).Message);
         }
 
         [Fact]
