@@ -46,10 +46,6 @@ namespace WebserviceClients.NFSeRest
                 if (client == null)
                     initClient();
 
-                // The client is shared by every caller, so this cancels any request still in
-                // flight on another thread, not just earlier ones from this method.
-                client.CancelPendingRequests();
-
                 response = await client.GetAsync(uriWithSessionId);
             }));
 
@@ -145,8 +141,6 @@ namespace WebserviceClients.NFSeRest
                 if (client == null)
                     initClient();
 
-                client.CancelPendingRequests();
-
                 response = await client.PostAsync(uriWithSessionId, content);
 
                 if (!response.IsSuccessStatusCode)
@@ -179,8 +173,6 @@ namespace WebserviceClients.NFSeRest
             {
                 if (client == null)
                     initClient();
-
-                client.CancelPendingRequests();
 
                 response = await client.PostAsync(uriWithSessionId, content);
 
@@ -248,8 +240,6 @@ namespace WebserviceClients.NFSeRest
             {
                 if (client == null)
                     initClient();
-
-                client.CancelPendingRequests();
 
                 response = await client.GetAsync(uriWithSessionId);
             }));
