@@ -28,8 +28,8 @@ namespace WebserviceClients.Rest
             }
 
 
-            //Garantir compatibilidade entre SSL3 e TLS.
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+            //Garantir compatibilidade entre versões do TLS.
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             return certificado;
         }
 
