@@ -16,8 +16,8 @@ namespace WebserviceClients
     public class Services
     {
         /// <summary>
-        /// Cached for the life of the process; a faulted or closed client is kept and returned
-        /// again, since nothing here resets the field.
+        /// Cached for the life of the process; a closed client is kept and returned again, while
+        /// a faulted one is replaced by a new client on the next access.
         /// </summary>
         private static AutenticacaoServiceClient autenticacao;
         public static AutenticacaoServiceClient Autenticacao
@@ -26,7 +26,7 @@ namespace WebserviceClients
             {
                 // Not synchronised: two threads reaching this together can each build a client,
                 // and the last one assigned is kept.
-                if (autenticacao != null)
+                if (autenticacao != null && autenticacao.State != CommunicationState.Faulted)
                 {
                     return autenticacao;
                 }
