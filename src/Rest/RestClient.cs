@@ -41,7 +41,6 @@ namespace WebserviceClients.Rest {
                 if (client == null) {
                     initClient();
                 }
-                client.CancelPendingRequests();
                 response = await client.GetAsync(uriWithSessionId);
             })});
 
@@ -120,7 +119,6 @@ namespace WebserviceClients.Rest {
                 if (client == null) {
                      initClient();
                 }
-                client.CancelPendingRequests();
                 response = await client.PostAsync(uriWithSessionId, content);
 
                 if (!response.IsSuccessStatusCode) {
@@ -170,7 +168,6 @@ namespace WebserviceClients.Rest {
                 if (client == null) {
                     initClient();
                 }
-                client.CancelPendingRequests();
                 response = await client.PostAsync(uriWithSessionId, content);
 
                 if (!response.IsSuccessStatusCode) {
@@ -220,7 +217,6 @@ namespace WebserviceClients.Rest {
                 if (client == null) {
                     initClient();
                 }
-                client.CancelPendingRequests();
                 response = await client.GetAsync(uriWithSessionId);
             })});
 
