@@ -50,7 +50,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (contabilidadeGerencial != null)
+                if (contabilidadeGerencial != null && contabilidadeGerencial.State != CommunicationState.Faulted)
                 {
                     return contabilidadeGerencial;
                 }
@@ -74,7 +74,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (contabilidadeGerencial2 != null)
+                if (contabilidadeGerencial2 != null && contabilidadeGerencial2.State != CommunicationState.Faulted)
                 {
                     return contabilidadeGerencial2;
                 }
@@ -96,7 +96,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (compras != null)
+                if (compras != null && compras.State != CommunicationState.Faulted)
                 {
                     return compras;
                 }
@@ -118,7 +118,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (estoques != null)
+                if (estoques != null && estoques.State != CommunicationState.Faulted)
                 {
                     return estoques;
                 }
@@ -140,7 +140,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (estoques2 != null)
+                if (estoques2 != null && estoques2.State != CommunicationState.Faulted)
                 {
                     return estoques2;
                 }
@@ -162,7 +162,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (financeiro != null)
+                if (financeiro != null && financeiro.State != CommunicationState.Faulted)
                 {
                     return financeiro;
                 }
@@ -184,7 +184,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (financeiro2 != null)
+                if (financeiro2 != null && financeiro2.State != CommunicationState.Faulted)
                 {
                     return financeiro2;
                 }
@@ -206,7 +206,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (financeiro3 != null)
+                if (financeiro3 != null && financeiro3.State != CommunicationState.Faulted)
                 {
                     return financeiro3;
                 }
@@ -229,7 +229,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (administracao != null)
+                if (administracao != null && administracao.State != CommunicationState.Faulted)
                 {
                     return administracao;
                 }
@@ -251,7 +251,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (planejamentoAgricola != null)
+                if (planejamentoAgricola != null && planejamentoAgricola.State != CommunicationState.Faulted)
                 {
                     return planejamentoAgricola;
                 }
@@ -273,7 +273,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (planejamentoAgricola2 != null)
+                if (planejamentoAgricola2 != null && planejamentoAgricola2.State != CommunicationState.Faulted)
                 {
                     return planejamentoAgricola2;
                 }
@@ -295,7 +295,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (ferramentas != null)
+                if (ferramentas != null && ferramentas.State != CommunicationState.Faulted)
                 {
                     return ferramentas;
                 }
@@ -317,7 +317,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (controleAgricola != null)
+                if (controleAgricola != null && controleAgricola.State != CommunicationState.Faulted)
                 {
                     return controleAgricola;
                 }
@@ -339,7 +339,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (graos != null)
+                if (graos != null && graos.State != CommunicationState.Faulted)
                 {
                     return graos;
                 }
@@ -361,7 +361,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (imobilizado != null)
+                if (imobilizado != null && imobilizado.State != CommunicationState.Faulted)
                 {
                     return imobilizado;
                 }
@@ -383,7 +383,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (frota != null)
+                if (frota != null && frota.State != CommunicationState.Faulted)
                 {
                     return frota;
                 }
@@ -405,7 +405,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (vendas != null)
+                if (vendas != null && vendas.State != CommunicationState.Faulted)
                 {
                     return vendas;
                 }
@@ -427,7 +427,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (racao != null)
+                if (racao != null && racao.State != CommunicationState.Faulted)
                 {
                     return racao;
                 }
@@ -449,7 +449,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (servicos != null)
+                if (servicos != null && servicos.State != CommunicationState.Faulted)
                 {
                     return servicos;
                 }
@@ -471,7 +471,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (servicos2 != null)
+                if (servicos2 != null && servicos2.State != CommunicationState.Faulted)
                 {
                     return servicos2;
                 }
@@ -493,7 +493,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (integracao != null)
+                if (integracao != null && integracao.State != CommunicationState.Faulted)
                 {
                     return integracao;
                 }
@@ -515,7 +515,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (irpfService != null)
+                if (irpfService != null && irpfService.State != CommunicationState.Faulted)
                 {
                     return irpfService;
                 }
@@ -537,7 +537,7 @@ namespace WebserviceClients
         {
             get
             {
-                if (pecuariaService != null)
+                if (pecuariaService != null && pecuariaService.State != CommunicationState.Faulted)
                 {
                     return pecuariaService;
                 }
