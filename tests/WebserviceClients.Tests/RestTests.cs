@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Runtime.Serialization;
+using System.Text;
+using System.Threading.Tasks;
 using WebserviceClients.NFSeRest;
 using WebserviceClients.Rest;
 using Xunit;
@@ -22,6 +25,36 @@ namespace WebserviceClients.Tests
             string[] dados = RestClient.Get<string[]>("api/eco", "a", null, new DateTime(2024, 3, 5));
 
             Assert.Equal(new[] { "a", "null", "20240305" }, dados);
+            SecondCallLeavesTheFirstInFlight(uri => RestClient.Get<string[]>(uri, 2), "api/eco");
+        }
+
+        /// <summary>
+        /// Holds a first Get at a listener of its own while a second Get on the same shared client
+        /// goes to the stand-in, then answers the first, which must still complete.
+        /// </summary>
+        private static void SecondCallLeavesTheFirstInFlight(Func<string, string[]> get, string uri)
+        {
+            string heldAddress = "http://127.0.0.1:" + (StandIn.Port + 1) + "/";
+            var listener = new HttpListener();
+            listener.Prefixes.Add(heldAddress);
+            listener.Start();
+            try
+            {
+                Task<HttpListenerContext> held = listener.GetContextAsync();
+                Task<string[]> first = Task.Run(() => get(heldAddress + "lento"));
+                HttpListenerContext context = held.Result;
+
+                Assert.Equal(new[] { "2" }, get(uri));
+
+                byte[] reply = Encoding.UTF8.GetBytes("{\"IsSucesso\":true,\"Dados\":\"[\\\"1\\\"]\"}");
+                context.Response.OutputStream.Write(reply, 0, reply.Length);
+                context.Response.Close();
+                Assert.Equal(new[] { "1" }, first.Result);
+            }
+            finally
+            {
+                listener.Close();
+            }
         }
 
         [Fact]
@@ -69,6 +102,7 @@ namespace WebserviceClients.Tests
             NFSeRestClient.SessionId = "sessao";
 
             Assert.Equal(new[] { "1" }, NFSeRestClient.Get<string[]>("nfse", 1));
+            SecondCallLeavesTheFirstInFlight(uri => NFSeRestClient.Get<string[]>(uri, 2), "nfse");
         }
 
         [Fact]
